@@ -18,5 +18,20 @@ namespace SwallowLib
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x7f)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string Commander(int _lType, [MarshalAs(UnmanagedType.Struct)] object _vP1, [MarshalAs(UnmanagedType.Struct)] object _vP2, [MarshalAs(UnmanagedType.Struct)] object _vP3, [MarshalAs(UnmanagedType.Struct)] object _vP4, [MarshalAs(UnmanagedType.Struct)] object _vP5, [MarshalAs(UnmanagedType.Struct)] object _vP6, [MarshalAs(UnmanagedType.Struct)] object _vP7, [MarshalAs(UnmanagedType.Struct)] object _vP8, [MarshalAs(UnmanagedType.Struct)] object _vP9);
+
+        [DispId(1)]
+        string cAxVer { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(2)]
+        string cSDKVer { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(4)]
+        int iInitializtion { get; set; }
+
+        [DispId(5)]
+        int iLanguage { get; set; }
+
+        [DispId(128)]
+        uint CurObs { get; set; }
     }
 }
