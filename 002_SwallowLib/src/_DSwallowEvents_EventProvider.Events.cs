@@ -3,10 +3,32 @@ namespace SwallowLib
     using System;
 
     /// <summary>
-    ///    The _DSwallowEvents_Event events, each joined to its add_ and remove_ method.
+    ///    The _DSwallowEvents_Event events, each joined to its add_ and remove_ method, and the
+    ///    finalizer that Dispose runs.
     /// </summary>
     internal sealed partial class _DSwallowEvents_EventProvider
     {
+        /// <summary>
+        /// Unadvises every sink helper still listed and releases the connection point, under the
+        /// same lock as add and remove. A finalizer must not throw, so errors from COM are dropped.
+        /// </summary>
+        ~_DSwallowEvents_EventProvider()
+        {
+            lock(this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint == null)
+                        return;
+                    foreach (_DSwallowEvents_SinkHelper eventSinkHelper in m_aEventSinkHelpers)
+                        m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+                catch (Exception)
+                {
+                }
+            }
+        }
         event _DSwallowEvents_LogonMsgEventHandler _DSwallowEvents_Event.LogonMsg
         {
             add { add_LogonMsg(value); }
