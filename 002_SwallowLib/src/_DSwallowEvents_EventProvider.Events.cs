@@ -29,6 +29,7 @@ namespace SwallowLib
                 }
             }
         }
+
         event _DSwallowEvents_LogonMsgEventHandler _DSwallowEvents_Event.LogonMsg
         {
             add { add_LogonMsg(value); }
