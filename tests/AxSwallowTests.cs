@@ -55,6 +55,27 @@ public class AxSwallowTests
     }
 
     [Fact]
+    public void CallbackWhileAnotherThreadRemovesTheHandlerDoesNotThrow()
+    {
+        var ax = new AxSwallow();
+        _DSwallowEvents sink = new AxSwallowEventMulticaster(ax);
+        AxSwallowLib._DSwallowEvents_OnInitEventHandler handler = (sender, e) => { };
+        bool stop = false;
+        var toggler = new System.Threading.Thread(() => { while (!stop) { ax.OnInit += handler; ax.OnInit -= handler; } });
+        toggler.Start();
+        try
+        {
+            for (int i = 0; i < 2000000; i++)
+                sink.OnInit(i);
+        }
+        finally
+        {
+            stop = true;
+            toggler.Join();
+        }
+    }
+
+    [Fact]
     public void WithNoControlAttachedCommanderAndPropertiesThrowInvalidActiveXState()
     {
         var ax = new AxSwallow();

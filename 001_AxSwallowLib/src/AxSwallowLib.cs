@@ -572,160 +572,135 @@ using System.ComponentModel;
         }
 
         /// <summary>
-        /// The null check skips raising the event when no handler is attached. The field is read
-        /// twice, so a handler removed on another thread between the check and the call could leave
-        /// it null. Every RaiseOn method follows this same shape.
+        /// The null-conditional call skips raising the event when no handler is attached. The field
+        /// is read once, so a handler removed on another thread cannot leave it null between the
+        /// check and the call. Every RaiseOn method follows this same shape.
         /// </summary>
         internal void RaiseOnLogonMsg(object sender, _DSwallowEvents_LogonMsgEvent e)
         {
             // The sender and arguments are passed on unchanged, so handlers see whatever sender
             // the caller supplied.
-            if(_DSwallowEvents_LogonMsgEvent_delegate != null)
-                _DSwallowEvents_LogonMsgEvent_delegate(sender, e);
+            _DSwallowEvents_LogonMsgEvent_delegate?.Invoke(sender, e);
         }
 
         internal void RaiseOnOnError(object sender, _DSwallowEvents_OnErrorEvent e)
         {
-            if(_DSwallowEvents_OnErrorEvent_delegate != null)
-                _DSwallowEvents_OnErrorEvent_delegate(sender, e);
+            _DSwallowEvents_OnErrorEvent_delegate?.Invoke(sender, e);
         }
 
         internal void RaiseOnOnObsClicked(object sender, _DSwallowEvents_OnObsClickedEvent e)
         {
-            if(_DSwallowEvents_OnObsClickedEvent_delegate != null)
-                _DSwallowEvents_OnObsClickedEvent_delegate(sender, e);
+            _DSwallowEvents_OnObsClickedEvent_delegate?.Invoke(sender, e);
         }
 
         internal void RaiseOnStartPlay(object sender, _DSwallowEvents_StartPlayEvent e)
         {
-            if(_DSwallowEvents_StartPlayEvent_delegate != null)
-                _DSwallowEvents_StartPlayEvent_delegate(sender, e);
+            _DSwallowEvents_StartPlayEvent_delegate?.Invoke(sender, e);
         }
 
         internal void RaiseOnQueryResult(object sender, _DSwallowEvents_QueryResultEvent e)
         {
-            if(_DSwallowEvents_QueryResultEvent_delegate != null)
-                _DSwallowEvents_QueryResultEvent_delegate(sender, e);
+            _DSwallowEvents_QueryResultEvent_delegate?.Invoke(sender, e);
         }
 
         internal void RaiseOnOnParaChg(object sender, _DSwallowEvents_OnParaChgEvent e)
         {
-            if(_DSwallowEvents_OnParaChgEvent_delegate != null)
-                _DSwallowEvents_OnParaChgEvent_delegate(sender, e);
+            _DSwallowEvents_OnParaChgEvent_delegate?.Invoke(sender, e);
         }
 
         internal void RaiseOnOnDownLoad(object sender, _DSwallowEvents_OnDownLoadEvent e)
         {
-            if(_DSwallowEvents_OnDownLoadEvent_delegate != null)
-                _DSwallowEvents_OnDownLoadEvent_delegate(sender, e);
+            _DSwallowEvents_OnDownLoadEvent_delegate?.Invoke(sender, e);
         }
 
         internal void RaiseOnSysInfo(object sender, _DSwallowEvents_SysInfoEvent e)
         {
-            if(_DSwallowEvents_SysInfoEvent_delegate != null)
-                _DSwallowEvents_SysInfoEvent_delegate(sender, e);
+            _DSwallowEvents_SysInfoEvent_delegate?.Invoke(sender, e);
         }
 
         internal void RaiseOnUpgradeProg(object sender, _DSwallowEvents_UpgradeProgEvent e)
         {
-            if(_DSwallowEvents_UpgradeProgEvent_delegate != null)
-                _DSwallowEvents_UpgradeProgEvent_delegate(sender, e);
+            _DSwallowEvents_UpgradeProgEvent_delegate?.Invoke(sender, e);
         }
 
         internal void RaiseOnUpgradeWebPage(object sender, _DSwallowEvents_UpgradeWebPageEvent e)
         {
-            if(_DSwallowEvents_UpgradeWebPageEvent_delegate != null)
-                _DSwallowEvents_UpgradeWebPageEvent_delegate(sender, e);
+            _DSwallowEvents_UpgradeWebPageEvent_delegate?.Invoke(sender, e);
         }
 
         internal void RaiseOnOnPlayBack(object sender, _DSwallowEvents_OnPlayBackEvent e)
         {
-            if(_DSwallowEvents_OnPlayBackEvent_delegate != null)
-                _DSwallowEvents_OnPlayBackEvent_delegate(sender, e);
+            _DSwallowEvents_OnPlayBackEvent_delegate?.Invoke(sender, e);
         }
 
         internal void RaiseOnOnInit(object sender, _DSwallowEvents_OnInitEvent e)
         {
-            if(_DSwallowEvents_OnInitEvent_delegate != null)
-                _DSwallowEvents_OnInitEvent_delegate(sender, e);
+            _DSwallowEvents_OnInitEvent_delegate?.Invoke(sender, e);
         }
 
         internal void RaiseOnOnTalk(object sender, _DSwallowEvents_OnTalkEvent e)
         {
-            if(_DSwallowEvents_OnTalkEvent_delegate != null)
-                _DSwallowEvents_OnTalkEvent_delegate(sender, e);
+            _DSwallowEvents_OnTalkEvent_delegate?.Invoke(sender, e);
         }
 
         internal void RaiseOnOnRecErr(object sender, _DSwallowEvents_OnRecErrEvent e)
         {
-            if(_DSwallowEvents_OnRecErrEvent_delegate != null)
-                _DSwallowEvents_OnRecErrEvent_delegate(sender, e);
+            _DSwallowEvents_OnRecErrEvent_delegate?.Invoke(sender, e);
         }
 
         internal void RaiseOnOnDownLoadLog(object sender, _DSwallowEvents_OnDownLoadLogEvent e)
         {
-            if(_DSwallowEvents_OnDownLoadLogEvent_delegate != null)
-                _DSwallowEvents_OnDownLoadLogEvent_delegate(sender, e);
+            _DSwallowEvents_OnDownLoadLogEvent_delegate?.Invoke(sender, e);
         }
 
         internal void RaiseOnOnBackup(object sender, _DSwallowEvents_OnBackupEvent e)
         {
-            if(_DSwallowEvents_OnBackupEvent_delegate != null)
-                _DSwallowEvents_OnBackupEvent_delegate(sender, e);
+            _DSwallowEvents_OnBackupEvent_delegate?.Invoke(sender, e);
         }
 
         internal void RaiseOnDiskFormatProg(object sender, _DSwallowEvents_DiskFormatProgEvent e)
         {
-            if(_DSwallowEvents_DiskFormatProgEvent_delegate != null)
-                _DSwallowEvents_DiskFormatProgEvent_delegate(sender, e);
+            _DSwallowEvents_DiskFormatProgEvent_delegate?.Invoke(sender, e);
         }
 
         internal void RaiseOnOnLocalStoreProg(object sender, _DSwallowEvents_OnLocalStoreProgEvent e)
         {
-            if(_DSwallowEvents_OnLocalStoreProgEvent_delegate != null)
-                _DSwallowEvents_OnLocalStoreProgEvent_delegate(sender, e);
+            _DSwallowEvents_OnLocalStoreProgEvent_delegate?.Invoke(sender, e);
         }
 
         internal void RaiseOnOnFormatErr(object sender, _DSwallowEvents_OnFormatErrEvent e)
         {
-            if(_DSwallowEvents_OnFormatErrEvent_delegate != null)
-                _DSwallowEvents_OnFormatErrEvent_delegate(sender, e);
+            _DSwallowEvents_OnFormatErrEvent_delegate?.Invoke(sender, e);
         }
 
         internal void RaiseOnOnPartErr(object sender, _DSwallowEvents_OnPartErrEvent e)
         {
-            if(_DSwallowEvents_OnPartErrEvent_delegate != null)
-                _DSwallowEvents_OnPartErrEvent_delegate(sender, e);
+            _DSwallowEvents_OnPartErrEvent_delegate?.Invoke(sender, e);
         }
 
         internal void RaiseOnOnObsDBClicked(object sender, _DSwallowEvents_OnObsDBClickedEvent e)
         {
-            if(_DSwallowEvents_OnObsDBClickedEvent_delegate != null)
-                _DSwallowEvents_OnObsDBClickedEvent_delegate(sender, e);
+            _DSwallowEvents_OnObsDBClickedEvent_delegate?.Invoke(sender, e);
         }
 
         internal void RaiseOnOnObsRBClicked(object sender, _DSwallowEvents_OnObsRBClickedEvent e)
         {
-            if(_DSwallowEvents_OnObsRBClickedEvent_delegate != null)
-                _DSwallowEvents_OnObsRBClickedEvent_delegate(sender, e);
+            _DSwallowEvents_OnObsRBClickedEvent_delegate?.Invoke(sender, e);
         }
 
         internal void RaiseOnQueryResultlog(object sender, _DSwallowEvents_QueryResultlogEvent e)
         {
-            if(_DSwallowEvents_QueryResultlogEvent_delegate != null)
-                _DSwallowEvents_QueryResultlogEvent_delegate(sender, e);
+            _DSwallowEvents_QueryResultlogEvent_delegate?.Invoke(sender, e);
         }
 
         internal void RaiseOnOnPlayBackDecrypt(object sender, _DSwallowEvents_OnPlayBackDecryptEvent e)
         {
-            if(_DSwallowEvents_OnPlayBackDecryptEvent_delegate != null)
-                _DSwallowEvents_OnPlayBackDecryptEvent_delegate(sender, e);
+            _DSwallowEvents_OnPlayBackDecryptEvent_delegate?.Invoke(sender, e);
         }
 
         internal void RaiseOnOnConnectDecrypt(object sender, _DSwallowEvents_OnConnectDecryptEvent e)
         {
-            if(_DSwallowEvents_OnConnectDecryptEvent_delegate != null)
-                _DSwallowEvents_OnConnectDecryptEvent_delegate(sender, e);
+            _DSwallowEvents_OnConnectDecryptEvent_delegate?.Invoke(sender, e);
         }
 
 }
