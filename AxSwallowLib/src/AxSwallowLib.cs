@@ -128,10 +128,8 @@ using System.ComponentModel;
 		    // control handle exists therefore raises InvalidActiveXStateException rather than a
 		    // NullReferenceException.
 		    if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("Commander", AxHost.ActiveXInvokeKind.MethodInvoke);
-		    string retVal = this.ocx.Commander(_lType, _vP1, _vP2, _vP3, _vP4, _vP5, 
+		    return this.ocx.Commander(_lType, _vP1, _vP2, _vP3, _vP4, _vP5, 
 				_vP6, _vP7, _vP8, _vP9); 
-
-		    return retVal;
         }
 
         /// <summary>
@@ -144,8 +142,7 @@ using System.ComponentModel;
         public virtual string cAxVer {
             get	{
                 if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("cAxVer", AxHost.ActiveXInvokeKind.PropertyGet);
-                string retVal =  (string)ocx.cAxVer;
-                return retVal;
+                return ocx.cAxVer;
             }
             set	{
                 if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("cAxVer", AxHost.ActiveXInvokeKind.PropertySet);
@@ -158,8 +155,7 @@ using System.ComponentModel;
         public virtual string cSDKVer {
             get	{
                 if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("cSDKVer", AxHost.ActiveXInvokeKind.PropertyGet);
-                string retVal =  (string)ocx.cSDKVer;
-                return retVal;
+                return ocx.cSDKVer;
             }
             set	{
                 if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("cSDKVer", AxHost.ActiveXInvokeKind.PropertySet);
@@ -172,10 +168,7 @@ using System.ComponentModel;
         public virtual int iInitializtion {
             get	{
                 if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("iInitializtion", AxHost.ActiveXInvokeKind.PropertyGet);
-                // The value from the control is unboxed to int. A VARIANT of another numeric type
-                // would make this cast throw.
-                int retVal =  (int)ocx.iInitializtion;
-                return retVal;
+                return ocx.iInitializtion;
             }
             set	{
                 if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("iInitializtion", AxHost.ActiveXInvokeKind.PropertySet);
@@ -188,8 +181,7 @@ using System.ComponentModel;
         public virtual int iLanguage {
             get	{
                 if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("iLanguage", AxHost.ActiveXInvokeKind.PropertyGet);
-                int retVal =  (int)ocx.iLanguage;
-                return retVal;
+                return ocx.iLanguage;
             }
             set	{
                 if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("iLanguage", AxHost.ActiveXInvokeKind.PropertySet);
@@ -202,10 +194,7 @@ using System.ComponentModel;
         public virtual uint CurObs {
             get	{
                 if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("CurObs", AxHost.ActiveXInvokeKind.PropertyGet);
-                // The cast is to uint, so the value must arrive as an unsigned 32-bit VARIANT. A
-                // signed int inside the box would make the unbox throw.
-                uint retVal =  (uint)ocx.CurObs;
-                return retVal;
+                return ocx.CurObs;
             }
             set	{
                 if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("CurObs", AxHost.ActiveXInvokeKind.PropertySet);
