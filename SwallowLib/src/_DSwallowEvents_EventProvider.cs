@@ -26,39 +26,21 @@ namespace SwallowLib
         private IConnectionPoint m_ConnectionPoint;
 
         /// <summary>
-        /// Looks up the connection point for the event interface named by the GUID below and starts
-        /// an empty helper list. Called only while m_ConnectionPoint is null, under the caller's
+        /// Looks up the connection point for the _DSwallowEvents interface and starts an empty
+        /// helper list. Called only while m_ConnectionPoint is null, under the caller's
         /// lock.
         /// </summary>
         private void Init()
         {
-            IConnectionPoint tmp = null;
-            // These bytes are the interface ID of the event interface whose connection point is
-            // requested. They must match what the component exposes, or FindConnectionPoint finds
-            // no connection point.
-            Guid tmp2 = new System.Guid(new byte[] {
-                0x13,
-                0x63,
-                0xCB,
-                0xCB,
-                0xD7,
-                0x87,
-                0x6B,
-                0x4D,
-                0xA5,
-                0xC9,
-                0xB9,
-                0x1E,
-                0xE4,
-                0x05,
-                0xDA,
-                0x36});
+            IConnectionPoint connectionPoint;
+            // The component exposes the connection point under the event interface's own ID.
+            Guid eventInterfaceId = typeof(_DSwallowEvents).GUID;
 
             // The managed FindConnectionPoint raises a failing HRESULT as an exception. That
             // happens before either field is set, so m_ConnectionPoint stays null and the next add
             // retries Init.
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmp2, out tmp);
-            m_ConnectionPoint=(IConnectionPoint)tmp;
+            m_ConnectionPointContainer.FindConnectionPoint(ref eventInterfaceId, out connectionPoint);
+            m_ConnectionPoint=connectionPoint;
             // Init replaces any existing list. No helper is lost, because the list is null
             // whenever m_ConnectionPoint is null: the two are set together here and cleared
             // together on the last removal.
