@@ -10,11 +10,15 @@ public class EventProviderTests
     readonly SwallowConnectionPoint control = new SwallowConnectionPoint();
     readonly List<string> received = new List<string>();
 
+    // The COM object keeps its provider alive; here the test does, or the provider's finalizer
+    // could unadvise its sinks while the test runs.
+    _DSwallowEvents_Event provider;
+
     // As the runtime does: the provider named by ComEventInterface, with the COM object as container.
     _DSwallowEvents_Event Events()
     {
         var attribute = (ComEventInterfaceAttribute)Attribute.GetCustomAttribute(typeof(_DSwallowEvents_Event), typeof(ComEventInterfaceAttribute));
-        return (_DSwallowEvents_Event)Activator.CreateInstance(attribute.EventProvider, control);
+        return provider = (_DSwallowEvents_Event)Activator.CreateInstance(attribute.EventProvider, control);
     }
 
     void First(int status, int logon) { received.Add("first " + status + " " + logon); }
